@@ -1,4 +1,4 @@
-// The start: does the engine's part for the scripts.
+// The start: plays the engine.
 using LanleRex;
 using UnityEngine;
 using UnityEngine.UI;
