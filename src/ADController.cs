@@ -21,11 +21,11 @@ public class ADController : MonoBehaviour {
 		Debug.Log("一个普通的插屏");
 		using(AndroidJavaClass androidJc=new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject adltJo = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject activity = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
 				// Call needs a no-argument void method with exactly this name on the host
 				// activity; the same holds for the calls below.
-				adltJo.Call("Move");
+				activity.Call("Move");
 			}
 		}
 	}
@@ -33,9 +33,9 @@ public class ADController : MonoBehaviour {
 		Debug.Log("隐私政策");
 		using(AndroidJavaClass androidJc=new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject adltJo = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject activity = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				adltJo.Call("Yinsi");
+				activity.Call("Yinsi");
 			}
 		}
 	}
@@ -44,9 +44,9 @@ public class ADController : MonoBehaviour {
 		Debug.Log("联系客服或者更多精彩");
 		using(AndroidJavaClass androidJc=new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		{
-			using (AndroidJavaObject adltJo = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
+			using (AndroidJavaObject activity = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
 			{
-				adltJo.Call("Kefu");
+				activity.Call("Kefu");
 			}
 		}
 	}
@@ -56,9 +56,9 @@ public class ADController : MonoBehaviour {
         Debug.Log("视频广告");
         using (AndroidJavaClass androidJc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
         {
-            using (AndroidJavaObject adltJo = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
+            using (AndroidJavaObject activity = androidJc.GetStatic<AndroidJavaObject>("currentActivity"))
             {
-                adltJo.Call("RewardBuyCar");
+                activity.Call("RewardBuyCar");
             }
         }
     }
